@@ -15,14 +15,14 @@ namespace Common.Tests
                 .ToList();
             Assert.True(properties.Count > 200, properties.Count + " properties found");
 
-            foreach (var type in properties.Select(p => p.DeclaringType).Distinct())
+            foreach (var type in properties.GroupBy(p => p.DeclaringType))
             {
-                var record = Activator.CreateInstance(type);
-                var own = properties.Where(p => p.DeclaringType == type).ToList();
+                var record = Activator.CreateInstance(type.Key);
+                var own = type.ToList();
                 for (int i = 0; i < own.Count; i++)
                     own[i].SetValue(record, ValueFor(own[i].PropertyType, i + 1));
                 for (int i = 0; i < own.Count; i++)
-                    Assert.True(Equals(ValueFor(own[i].PropertyType, i + 1), own[i].GetValue(record)), type.Name + "." + own[i].Name);
+                    Assert.True(Equals(ValueFor(own[i].PropertyType, i + 1), own[i].GetValue(record)), type.Key.Name + "." + own[i].Name);
             }
         }
 
