@@ -157,7 +157,7 @@ namespace Common
         /// </summary>
         private static void Clear()
         {
-            _serialPort.Write((char)12 + "");
+            _serialPort.Write("\x000C");
         }
         /// <summary>
         /// 显示单价
