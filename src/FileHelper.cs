@@ -14,7 +14,7 @@ namespace Common
             StreamWriter sw = new StreamWriter(Path, true);
             if (pos == Start)
             {
-                sw.WriteLine("start-------------------" + System.DateTime.Now.ToShortDateString());
+                sw.WriteLine("start-------------------" + DateTime.Now.ToShortDateString());
             }
             sw.WriteLine("step: " + text);
             if (pos == End)
